@@ -1,0 +1,122 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace Model
+{
+    public class Employee
+    {
+        private string _stypeid_ = "";
+        public string STypeID_
+        {
+            get { return _stypeid_; }
+            set { _stypeid_ = value; }
+        }
+
+        private string _RowIndex = "";
+        public string RowIndex
+        {
+            get { return _RowIndex; }
+            set { _RowIndex = value; }
+        }
+        private string _xiwamaxnumber = "";
+        public string xiwamaxnumber
+        {
+            get { return _xiwamaxnumber; }
+            set { _xiwamaxnumber = value; }
+        }
+        private string _isemployee = "";
+        public string IsEmployee
+        {
+            get { return _isemployee; }
+            set { _isemployee = value; }
+        }
+        private string _typeid_;
+        public string TypeID_
+        {
+            set { _typeid_ = value; }
+            get { return _typeid_; }
+        }
+        private string _parid;
+        public string ParID
+        {
+            set { _parid = value; }
+            get { return _parid; }
+        }
+        private string _leveal;
+        public string Leveal
+        {
+            set { _leveal = value; }
+            get { return _leveal; }
+        }
+        private string _sonnum;
+        public string Sonnum
+        {
+            set { _sonnum = value; }
+            get { return _sonnum; }
+        }
+        private string _soncount;
+        public string Soncount
+        {
+            set { _soncount = value; }
+            get { return _soncount; }
+        }
+        private string _usercode = "";
+        public string UserCode
+        {
+            set { _usercode = value; }
+            get { return _usercode; }
+        }
+        private string _fullname = "";
+        public string FullName
+        {
+            set { _fullname = value; }
+            get { return _fullname; }
+        }
+        private string _tel = "";
+        public string Tel
+        {
+            set { _tel = value; }
+            get { return _tel; }
+        }
+        private string _area = "";
+        public string Area
+        {
+            set { _area = value; }
+            get { return _area; }
+        }
+        private string _mophone = "";
+        public string MoPhone
+        {
+            set { _mophone = value; }
+            get { return _mophone; }
+        }
+        private string _email = "";
+        public string Email
+        {
+            set { _email = value; }
+            get { return _email; }
+        }
+        private string _birthday = "";
+        public string Birthday
+        {
+            set { _birthday = value; }
+            get { return _birthday; }
+        }
+        private string _namepy = "";
+        public string NamePy
+        {
+            set { _namepy = value; }
+            get { return _namepy; }
+        }
+        private string _comment = "";
+        public string Comment
+        {
+            set { _comment = value; }
+            get { return _comment; }
+        }
+	}
+}
