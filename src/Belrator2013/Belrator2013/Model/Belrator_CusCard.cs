@@ -16,7 +16,7 @@ namespace Model
         private string _loginname = "";
         private string _usertypeid = "";
         private string _userfullname = "";
-        private DateTime _logindate = Convert.ToDateTime(DateTime.Now.ToShortDateString().ToString());
+        private DateTime _logindate = Convert.ToDateTime(DateTime.Now.ToShortDateString());
         private string _billdate = "";
         private string _billtype = "";
         private string _billtypeid = "";

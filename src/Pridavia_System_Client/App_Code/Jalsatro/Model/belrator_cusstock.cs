@@ -21,7 +21,7 @@ namespace Model
         string _loginname = "";
         string _usertypeid = "";
         string _userfullname = "";
-        DateTime _logindate = Convert.ToDateTime(DateTime.Now.ToShortDateString().ToString());
+        DateTime _logindate = Convert.ToDateTime(DateTime.Now.ToShortDateString());
         string _billdate = "";
         string _billtype = "";
         string _billtypeid = "";
