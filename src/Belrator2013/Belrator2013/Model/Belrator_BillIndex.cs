@@ -15,9 +15,7 @@ namespace Model
             _loginname = "";
             _usertypeid = "";
             _userfullname = "";
-            DateTime dtm = DateTime.Now;
-            dtm = Convert.ToDateTime(dtm.ToString("yyyy-MM-dd"));
-            _logindate = dtm.ToString("yyyy-MM-dd");
+            _logindate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd")).ToString("yyyy-MM-dd");
             _billdate = "";
             _billtype = "";
             _billtypeid = "";
